@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class AddTrackBtnClick : RecordBaseModel
+    {
+        public AddTrackBtnClick()
+        {
+            mt_func = "addtrack";
+        }
+    }
+}

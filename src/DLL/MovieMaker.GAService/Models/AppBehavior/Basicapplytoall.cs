@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class Basicapplytoall : RecordBaseModel
+    {
+        public Basicapplytoall()
+        {
+            mt_func = "basicapplytoall";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class Checkupdate : RecordBaseModel
+    {
+        public Checkupdate()
+        {
+            mt_func = "checkupdate ";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class ClipCopy : RecordBaseModel
+    {
+        public ClipCopy()
+        {
+            mt_func = "copy";
+        }
+    }
+}

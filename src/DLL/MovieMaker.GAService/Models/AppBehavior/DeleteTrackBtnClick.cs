@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class DeleteTrackBtnClick : RecordBaseModel
+    {
+        public DeleteTrackBtnClick()
+        {
+            mt_func = "deleteemptytrack";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class DownloadYouTubeClick : RecordBaseModel
+    {
+        public DownloadYouTubeClick()
+        {
+            mt_func = "DownloadYouTube";
+        }
+    }
+}

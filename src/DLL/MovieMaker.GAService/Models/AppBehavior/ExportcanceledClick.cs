@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class ExportcanceledClick : RecordBaseModel
+    {
+        public ExportcanceledClick()
+        {
+            mt_func = "exportcanceled";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class ExportsettingClick : RecordBaseModel
+    {
+        public ExportsettingClick()
+        {
+            mt_func = "exportsetting";
+        }
+    }
+}

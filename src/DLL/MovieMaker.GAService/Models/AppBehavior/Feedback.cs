@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class Feedback : RecordBaseModel
+    {
+        public Feedback()
+        {
+            mt_func = "feedback ";
+        }
+    }
+}

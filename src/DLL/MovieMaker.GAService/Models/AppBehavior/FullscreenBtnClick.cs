@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class FullscreenBtnClick : RecordBaseModel
+    {
+        public FullscreenBtnClick()
+        {
+            mt_func = "fullscreen";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class ManualTrim : RecordBaseModel
+    {
+        public ManualTrim()
+        {
+            mt_func = "manual";
+        }
+    }
+}

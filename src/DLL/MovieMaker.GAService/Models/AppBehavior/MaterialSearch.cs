@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class MaterialSearch : RecordBaseModel
+    {
+        public MaterialSearch()
+        {
+            mt_func = "search";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class OpenprojectModel : RecordBaseModel
+    {
+        public OpenprojectModel()
+        {
+            mt_func = "Openproject";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class RegisterBtnClick : RecordBaseModel
+    {
+        public RegisterBtnClick()
+        {
+            mt_func = "register";
+        }
+    }
+}

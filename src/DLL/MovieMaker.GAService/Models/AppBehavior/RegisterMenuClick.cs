@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class RegisterMenuClick : RecordBaseModel
+    {
+        public RegisterMenuClick()
+        {
+            mt_func = "register";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class Rgistersuccess : RecordBaseModel
+    {
+        public Rgistersuccess()
+        {
+            mt_func = "rgistersuccess";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class SaveprojectModel : RecordBaseModel
+    {
+        public SaveprojectModel()
+        {
+            mt_func = "saveproject";
+        }
+    }
+}

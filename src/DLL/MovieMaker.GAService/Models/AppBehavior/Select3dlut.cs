@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class Select3dlut : RecordBaseModel
+    {
+        public Select3dlut()
+        {
+            mt_func = "3dlut";
+        }
+    }
+}

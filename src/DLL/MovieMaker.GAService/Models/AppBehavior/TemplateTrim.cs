@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class TemplateTrim : RecordBaseModel
+    {
+        public TemplateTrim()
+        {
+            mt_func = "templatetrim";
+        }
+    }
+}

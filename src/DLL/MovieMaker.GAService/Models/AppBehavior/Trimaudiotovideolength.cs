@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class Trimaudiotovideolength : RecordBaseModel
+    {
+        public Trimaudiotovideolength()
+        {
+            mt_func = "trimaudiotovideolength";
+        }
+    }
+}

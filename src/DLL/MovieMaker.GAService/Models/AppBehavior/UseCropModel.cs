@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class UseCropModel : RecordBaseModel
+    {
+        public UseCropModel()
+        {
+            mt_func = "crop";
+        }
+    }
+}

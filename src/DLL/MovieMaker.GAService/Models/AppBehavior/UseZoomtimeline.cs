@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class UseZoomtimeline : RecordBaseModel
+    {
+        public UseZoomtimeline()
+        {
+            mt_func = "zoomtimeline";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class Visitonlinestore : RecordBaseModel
+    {
+        public Visitonlinestore()
+        {
+            mt_func = "visitonlinestore";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Export
+{
+    public class FullscreenBtnClick : GaModelBase
+    {
+        public FullscreenBtnClick() : base()
+        {
+            this.MtFunc = "fullscreen";
+        }
+    }
+}

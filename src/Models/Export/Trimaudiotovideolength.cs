@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Export
+{
+    public class Trimaudiotovideolength : GaModelBase
+    {
+        public Trimaudiotovideolength() : base()
+        {
+            this.MtFunc = "trimaudiotovideolength";
+        }
+    }
+}

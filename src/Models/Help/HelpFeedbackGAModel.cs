@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Help
+{
+    public class HelpFeedbackGAModel : GaModelBase
+    {
+        public HelpFeedbackGAModel()
+        {
+            this.MtFunc = "feedback";
+        }
+    }
+}

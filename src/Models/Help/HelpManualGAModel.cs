@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Help
+{
+    public class HelpManualGAModel : GaModelBase
+    {
+        public HelpManualGAModel()
+        {
+            this.MtFunc = "manual";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Material
+{
+    public class BasicApplyToAllGaModel : GaModelBase
+    {
+        public BasicApplyToAllGaModel() : base()
+        {
+            this.MtFunc = "basicapplytoall";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Material
+{
+    public class MaterialTrimModel : GaModelBase
+    {
+        public MaterialTrimModel() : base()
+        {
+            this.MtFunc = "trim";
+        }
+    }
+}

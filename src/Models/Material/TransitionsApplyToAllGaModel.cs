@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Material
+{
+    public class TransitionsApplyToAllGaModel : GaModelBase
+    {
+        public TransitionsApplyToAllGaModel()
+        {
+            this.MtFunc = "transitionsapplytoall";
+        }
+    }
+}

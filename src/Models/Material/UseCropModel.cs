@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Material
+{
+    public class UseCropModel : GaModelBase
+    {
+        public UseCropModel() : base()
+        {
+            MtFunc = "crop";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Project
+{
+    public class GaClipPaste : GaModelBase
+    {
+        public GaClipPaste()
+        {
+            this.MtFunc = "paste";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Register
+{
+    public class RegisterExportUpgrade : GaModelBase
+    {
+        public RegisterExportUpgrade()
+        {
+            this.MtFunc = "export_btn_upgrade";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Register
+{
+    public class RegisterMoveAdjustUpgrade : GaModelBase
+    {
+        public RegisterMoveAdjustUpgrade()
+        {
+            this.MtFunc = "track_move_upgrade";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Register
+{
+    public class RegisterSpeedAdjustUpgrade : GaModelBase
+    {
+        public RegisterSpeedAdjustUpgrade()
+        {
+            this.MtFunc = "track_speed_adjust_upgrade";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Register
+{
+    public class TrackMoveUpgradeKeeptriyng : GaModelBase
+    {
+        public TrackMoveUpgradeKeeptriyng()
+        {
+            this.MtFunc = "track_move_keeptriyng";
+        }
+    }
+}

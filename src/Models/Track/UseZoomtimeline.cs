@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Track
+{
+    public class UseZoomtimeline : GaModelBase
+    {
+        public UseZoomtimeline()
+        {
+            this.MtFunc = "zoomtimeline";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class MaterialFullTrimModel : RecordBaseModel
+    {
+        public MaterialFullTrimModel()
+        {
+            mt_func = "full-trim";
+        }
+    }
+}

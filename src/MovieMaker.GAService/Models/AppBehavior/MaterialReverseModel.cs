@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class MaterialReverseModel : RecordBaseModel
+    {
+        public MaterialReverseModel(bool isVideo)
+        {
+            mt_func = "reverse";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models
+{
+    public class MaterialTrimModel : RecordBaseModel
+    {
+        public MaterialTrimModel()
+        {
+            mt_func = "trim";
+        }
+    }
+}

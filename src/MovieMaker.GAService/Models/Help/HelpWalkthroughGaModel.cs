@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Help
+{
+    public class HelpWalkthroughGaModel : GaModelBase
+    {
+        public HelpWalkthroughGaModel()
+        {
+            this.MtFunc = "walkthrough";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MovieMaker.GAService.Models.Template
+{
+    public class TemplateTrim : GaModelBase
+    {
+        public TemplateTrim()
+        {
+            this.MtFunc = "templatetrim";
+        }
+    }
+}
