@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using Microsoft.Win32;
 using MovieMaker.GAService.Models.App;
 using MovieMaker.GAService.Models.Export;
