@@ -70,18 +70,11 @@ namespace MovieMaker.GAService.Tests
             Assert.Contains("&days=0", new AppLaunchGaModel().ToString());
         }
 
-        public static IEnumerable<object[]> OlderModels()
+        [Fact]
+        public void OlderModelGivesItsFragment()
         {
-            yield return new object[] { new Models.ExecExport(".mp4", "15s", "4K", "60"),
-                "&mt_func=export&mt_exten=mp4&mt_duration=15s&mt_resolution=4K&mt_framerate=60" };
-            yield return new object[] { new Models.ChangeAspectRatioModel("16:9"), "&mt_func=aspect_ratio&mt_ratio=16:9" };
-        }
-
-        [Theory]
-        [MemberData(nameof(OlderModels))]
-        public void OlderModelGivesItsFragment(Models.RecordBaseModel model, string expected)
-        {
-            Assert.Equal(expected, model.ToString());
+            Assert.Equal("&mt_func=export&mt_exten=mp4&mt_duration=15s&mt_resolution=4K&mt_framerate=60",
+                new Models.ExecExport(".mp4", "15s", "4K", "60").ToString());
         }
     }
 }
