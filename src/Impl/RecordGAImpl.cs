@@ -25,7 +25,7 @@ namespace MovieMaker.GAService.Impl
 
         public async Task HideRecordAsync(string url)
         {
-            this._dataBase.Recode(url);
+            this._dataBase.Record(url);
 
             await _sendLock.WaitAsync();
             try

@@ -47,7 +47,7 @@ namespace MovieMaker.GAService.Storage
             }
         }
 
-        public void Recode(string url)
+        public void Record(string url)
         {
             if (string.IsNullOrEmpty(url))
             {
