@@ -78,14 +78,14 @@ namespace MovieMaker.GAService.Storage
             try
             {
                 SQLiteDataAdapter sda = new SQLiteDataAdapter(new SQLiteCommand("select _id,_url from userbehavior", this._connection));
-                System.Data.DataTable dt1 = new System.Data.DataTable();
-                sda.Fill(dt1);
-                foreach (System.Data.DataRow rows in dt1.Rows)
+                System.Data.DataTable table = new System.Data.DataTable();
+                sda.Fill(table);
+                foreach (System.Data.DataRow row in table.Rows)
                 {
                     lists.Add(new UserBehaviorDBModel
                     {
-                        ID = rows["_id"].ToString(),
-                        Url = rows["_url"].ToString()
+                        ID = row["_id"].ToString(),
+                        Url = row["_url"].ToString()
                     });
                 }
             }
