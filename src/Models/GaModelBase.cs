@@ -160,7 +160,7 @@ internal static string GetMachineId()
         char c = macAddress[i];
         if (c != ':') // 忽略分隔符
         {
-            hash1 = ((hash1 << 5) + hash1) + (uint)c; // DJB2变种
+            hash1 = ((hash1 << 5) + hash1) + c; // DJB2变种
         }
     }
             
@@ -172,7 +172,7 @@ internal static string GetMachineId()
         if (c != ':')
         {
             // 使用乘法和移位的不同组合
-            hash2 += (uint)c * (uint)((i + 1) * 31);
+            hash2 += c * (uint)((i + 1) * 31);
         }
     }
             
